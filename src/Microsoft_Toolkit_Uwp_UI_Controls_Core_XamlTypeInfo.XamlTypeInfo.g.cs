@@ -8,10 +8,11 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 {
     // Provides information about types defined in this assembly or by XAML in this assembly that
     // reference types in this assembly.
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute( "Microsoft.Windows.UI.Xaml.Build.Tasks"," 10.0.19041.685")]
-    [global::System.Diagnostics.DebuggerNonUserCodeAttribute]
     internal sealed partial class XamlTypeInfoProvider
     {
+        System.Collections.Generic.Dictionary<string, Windows.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByName = new System.Collections.Generic.Dictionary<string, Windows.UI.Xaml.Markup.IXamlType>();
+        System.Collections.Generic.Dictionary<System.Type, Windows.UI.Xaml.Markup.IXamlType> _xamlTypeCacheByType = new System.Collections.Generic.Dictionary<System.Type, Windows.UI.Xaml.Markup.IXamlType>();
+        System.Collections.Generic.Dictionary<string, Windows.UI.Xaml.Markup.IXamlMember> _xamlMembers = new System.Collections.Generic.Dictionary<string, Windows.UI.Xaml.Markup.IXamlMember>();
         string[] _typeNameTable;
         System.Type[] _typeTable;
 
@@ -405,6 +406,18 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
         {
             System.Collections.Generic.ICollection<global::Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.DefaultButton> collection = (System.Collections.Generic.ICollection<global::Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.DefaultButton>)instance;
             global::Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.DefaultButton newItem = (global::Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.DefaultButton)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_87_Collection(object instance, object item)
+        {
+            System.Collections.Generic.ICollection<global::Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.DefaultButton> collection = (System.Collections.Generic.ICollection<global::Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.DefaultButton>)instance;
+            global::Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.DefaultButton newItem = (global::Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.DefaultButton)item;
+            collection.Add(newItem);
+        }
+        void VectorAdd_105_IList(object instance, object item)
+        {
+            System.Collections.Generic.ICollection<global::Microsoft.UI.Xaml.Controls.TreeViewNode> collection = (System.Collections.Generic.ICollection<global::Microsoft.UI.Xaml.Controls.TreeViewNode>)instance;
+            global::Microsoft.UI.Xaml.Controls.TreeViewNode newItem = (global::Microsoft.UI.Xaml.Controls.TreeViewNode)item;
             collection.Add(newItem);
         }
         object Activate_0_CameraPreview()

@@ -1,0 +1,5 @@
+// Stand-in for the Windows.UI.Color value type that DropShadowPanel.Color carries.
+namespace Windows.UI
+{
+    public struct Color { }
+}
