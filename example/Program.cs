@@ -39,6 +39,14 @@ internal static class Program
             IXamlType type = TypeOf(element, element.LocalName);
             object instance = type.ActivateInstance();
             var set = new List<KeyValuePair<string, IXamlMember>>();
+            void Record(string[] name, IXamlMember member)
+            {
+                string label = (name.Length == 2 ? name[0] : element.LocalName) + "." + member.Name;
+                if (!set.Exists(entry => entry.Key == label))
+                {
+                    set.Add(new KeyValuePair<string, IXamlMember>(label, member));
+                }
+            }
             foreach (XmlAttribute attribute in element.Attributes)
             {
                 if (attribute.NamespaceURI == XmlnsNamespace)
@@ -49,7 +57,7 @@ internal static class Program
                 IXamlType owner = name.Length == 2 ? TypeOf(attribute, name[0]) : type;
                 IXamlMember member = MemberOf(owner, name[name.Length - 1]);
                 member.SetValue(instance, FromText(member.Type, attribute.Value));
-                set.Add(new KeyValuePair<string, IXamlMember>((name.Length == 2 ? name[0] : element.LocalName) + "." + member.Name, member));
+                Record(name, member);
             }
             foreach (XmlElement child in element.ChildNodes.OfType<XmlElement>())
             {
@@ -63,11 +71,7 @@ internal static class Program
                 {
                     Put(instance, member, Build(item));
                 }
-                string label = (name.Length == 2 ? name[0] : element.LocalName) + "." + member.Name;
-                if (!set.Exists(entry => entry.Key == label))
-                {
-                    set.Add(new KeyValuePair<string, IXamlMember>(label, member));
-                }
+                Record(name, member);
             }
             foreach (KeyValuePair<string, IXamlMember> entry in set)
             {
