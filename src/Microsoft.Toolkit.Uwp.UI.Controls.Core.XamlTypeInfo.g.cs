@@ -1176,7 +1176,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
                     }
                     break;
 
-                case 104: // Microsoft.Toolkit.Uwp.UI.Controls.TreeViewNode
+                case 104: // Microsoft.UI.Xaml.Controls.TreeViewNode
                     {
                         var userType104 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                         userType104.Activator = Activate_104_TreeViewNode;
