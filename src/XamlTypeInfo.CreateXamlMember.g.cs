@@ -9,7 +9,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
             {
                 case "Microsoft.Toolkit.Uwp.UI.Controls.CameraPreview.CameraHelper": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.CameraPreview");
                         xamlMember = new XamlMember(this, "CameraHelper", "Microsoft.Toolkit.Uwp.Helpers.CameraHelper");
                         xamlMember.Getter = new Getter(get_0_CameraPreview_CameraHelper);
                         xamlMember.SetIsReadOnly();
@@ -18,7 +17,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.CameraPreview.IsFrameSourceGroupButtonVisible": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.CameraPreview");
                         xamlMember = new XamlMember(this, "IsFrameSourceGroupButtonVisible", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_1_CameraPreview_IsFrameSourceGroupButtonVisible);
@@ -28,7 +26,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.DropShadowPanel.DropShadow": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.DropShadowPanel");
                         xamlMember = new XamlMember(this, "DropShadow", "Windows.UI.Composition.DropShadow");
                         xamlMember.Getter = new Getter(get_2_DropShadowPanel_DropShadow);
                         xamlMember.SetIsReadOnly();
@@ -37,7 +34,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.DropShadowPanel.Mask": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.DropShadowPanel");
                         xamlMember = new XamlMember(this, "Mask", "Windows.UI.Composition.CompositionBrush");
                         xamlMember.Getter = new Getter(get_3_DropShadowPanel_Mask);
                         xamlMember.Setter = new Setter(set_3_DropShadowPanel_Mask);
@@ -46,7 +42,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.DropShadowPanel.BlurRadius": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.DropShadowPanel");
                         xamlMember = new XamlMember(this, "BlurRadius", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_4_DropShadowPanel_BlurRadius);
@@ -56,7 +51,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.DropShadowPanel.Color": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.DropShadowPanel");
                         xamlMember = new XamlMember(this, "Color", "Windows.UI.Color");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_5_DropShadowPanel_Color);
@@ -66,7 +60,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.DropShadowPanel.OffsetX": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.DropShadowPanel");
                         xamlMember = new XamlMember(this, "OffsetX", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_6_DropShadowPanel_OffsetX);
@@ -76,7 +69,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.DropShadowPanel.OffsetY": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.DropShadowPanel");
                         xamlMember = new XamlMember(this, "OffsetY", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_7_DropShadowPanel_OffsetY);
@@ -86,7 +78,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.DropShadowPanel.OffsetZ": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.DropShadowPanel");
                         xamlMember = new XamlMember(this, "OffsetZ", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_8_DropShadowPanel_OffsetZ);
@@ -96,7 +87,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.DropShadowPanel.ShadowOpacity": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.DropShadowPanel");
                         xamlMember = new XamlMember(this, "ShadowOpacity", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_9_DropShadowPanel_ShadowOpacity);
@@ -106,7 +96,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.DropShadowPanel.IsMasked": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.DropShadowPanel");
                         xamlMember = new XamlMember(this, "IsMasked", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_10_DropShadowPanel_IsMasked);
@@ -116,7 +105,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase.LazyLoadingThreshold": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase");
                         xamlMember = new XamlMember(this, "LazyLoadingThreshold", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_11_ImageExBase_LazyLoadingThreshold);
@@ -126,7 +114,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.ImageEx.NineGrid": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.ImageEx");
                         xamlMember = new XamlMember(this, "NineGrid", "Windows.UI.Xaml.Thickness");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_12_ImageEx_NineGrid);
@@ -136,7 +123,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase.WaitUntilLoaded": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase");
                         xamlMember = new XamlMember(this, "WaitUntilLoaded", "Boolean");
                         xamlMember.Getter = new Getter(get_13_ImageExBase_WaitUntilLoaded);
                         xamlMember.SetIsReadOnly();
@@ -145,7 +131,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase.IsInitialized": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase");
                         xamlMember = new XamlMember(this, "IsInitialized", "Boolean");
                         xamlMember.Getter = new Getter(get_14_ImageExBase_IsInitialized);
                         xamlMember.SetIsReadOnly();
@@ -154,7 +139,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase.DecodePixelHeight": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase");
                         xamlMember = new XamlMember(this, "DecodePixelHeight", "Int32");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_15_ImageExBase_DecodePixelHeight);
@@ -164,7 +148,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase.DecodePixelType": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase");
                         xamlMember = new XamlMember(this, "DecodePixelType", "Windows.UI.Xaml.Media.Imaging.DecodePixelType");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_16_ImageExBase_DecodePixelType);
@@ -174,7 +157,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase.DecodePixelWidth": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase");
                         xamlMember = new XamlMember(this, "DecodePixelWidth", "Int32");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_17_ImageExBase_DecodePixelWidth);
@@ -184,7 +166,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase.Stretch": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase");
                         xamlMember = new XamlMember(this, "Stretch", "Windows.UI.Xaml.Media.Stretch");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_18_ImageExBase_Stretch);
@@ -194,7 +175,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase.IsCacheEnabled": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase");
                         xamlMember = new XamlMember(this, "IsCacheEnabled", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_19_ImageExBase_IsCacheEnabled);
@@ -204,7 +184,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase.EnableLazyLoading": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase");
                         xamlMember = new XamlMember(this, "EnableLazyLoading", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_20_ImageExBase_EnableLazyLoading);
@@ -214,7 +193,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase.PlaceholderSource": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase");
                         xamlMember = new XamlMember(this, "PlaceholderSource", "Windows.UI.Xaml.Media.ImageSource");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_21_ImageExBase_PlaceholderSource);
@@ -224,7 +202,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase.PlaceholderStretch": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase");
                         xamlMember = new XamlMember(this, "PlaceholderStretch", "Windows.UI.Xaml.Media.Stretch");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_22_ImageExBase_PlaceholderStretch);
@@ -234,7 +211,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase.Source": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase");
                         xamlMember = new XamlMember(this, "Source", "Object");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_23_ImageExBase_Source);
@@ -244,7 +220,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.InAppNotification.AnimationDuration": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.InAppNotification");
                         xamlMember = new XamlMember(this, "AnimationDuration", "TimeSpan");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_24_InAppNotification_AnimationDuration);
@@ -254,7 +229,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.InAppNotification.VerticalOffset": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.InAppNotification");
                         xamlMember = new XamlMember(this, "VerticalOffset", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_25_InAppNotification_VerticalOffset);
@@ -264,7 +238,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.InAppNotification.HorizontalOffset": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.InAppNotification");
                         xamlMember = new XamlMember(this, "HorizontalOffset", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_26_InAppNotification_HorizontalOffset);
@@ -274,7 +247,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.InAppNotification.ShowDismissButton": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.InAppNotification");
                         xamlMember = new XamlMember(this, "ShowDismissButton", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_27_InAppNotification_ShowDismissButton);
@@ -284,7 +256,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.InAppNotification.StackMode": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.InAppNotification");
                         xamlMember = new XamlMember(this, "StackMode", "Microsoft.Toolkit.Uwp.UI.Controls.StackMode");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_28_InAppNotification_StackMode);
@@ -294,7 +265,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.InAppNotification.KeyFrameDuration": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.InAppNotification");
                         xamlMember = new XamlMember(this, "KeyFrameDuration", "TimeSpan");
                         xamlMember.SetTargetTypeName("Windows.UI.Xaml.DependencyObject");
                         xamlMember.SetIsDependencyProperty();
@@ -306,7 +276,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.Loading.IsLoading": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.Loading");
                         xamlMember = new XamlMember(this, "IsLoading", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_30_Loading_IsLoading);
@@ -316,7 +285,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.Menu.MenuFlyoutStyle": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.Menu");
                         xamlMember = new XamlMember(this, "MenuFlyoutStyle", "Windows.UI.Xaml.Style");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_31_Menu_MenuFlyoutStyle);
@@ -326,7 +294,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.Menu.Orientation": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.Menu");
                         xamlMember = new XamlMember(this, "Orientation", "Windows.UI.Xaml.Controls.Orientation");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_32_Menu_Orientation);
@@ -336,7 +303,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.Menu.TooltipStyle": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.Menu");
                         xamlMember = new XamlMember(this, "TooltipStyle", "Windows.UI.Xaml.Style");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_33_Menu_TooltipStyle);
@@ -346,7 +312,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.Menu.TooltipPlacement": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.Menu");
                         xamlMember = new XamlMember(this, "TooltipPlacement", "Windows.UI.Xaml.Controls.Primitives.PlacementMode");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_34_Menu_TooltipPlacement);
@@ -356,7 +321,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.Menu.SelectedMenuItem": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.Menu");
                         xamlMember = new XamlMember(this, "SelectedMenuItem", "Microsoft.Toolkit.Uwp.UI.Controls.MenuItem");
                         xamlMember.Getter = new Getter(get_35_Menu_SelectedMenuItem);
                         xamlMember.SetIsReadOnly();
@@ -365,7 +329,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.Menu.IsOpened": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.Menu");
                         xamlMember = new XamlMember(this, "IsOpened", "Boolean");
                         xamlMember.Getter = new Getter(get_36_Menu_IsOpened);
                         xamlMember.SetIsReadOnly();
@@ -374,7 +337,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.Menu.InputGestureText": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.Menu");
                         xamlMember = new XamlMember(this, "InputGestureText", "String");
                         xamlMember.SetTargetTypeName("Windows.UI.Xaml.FrameworkElement");
                         xamlMember.SetIsDependencyProperty();
@@ -386,7 +348,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.Menu.AllowTooltip": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.Menu");
                         xamlMember = new XamlMember(this, "AllowTooltip", "Boolean");
                         xamlMember.SetTargetTypeName("Microsoft.Toolkit.Uwp.UI.Controls.Menu");
                         xamlMember.SetIsDependencyProperty();
@@ -398,7 +359,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.MenuItem.Header": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.MenuItem");
                         xamlMember = new XamlMember(this, "Header", "Object");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_39_MenuItem_Header);
@@ -408,7 +368,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.MenuItem.HeaderTemplate": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.MenuItem");
                         xamlMember = new XamlMember(this, "HeaderTemplate", "Windows.UI.Xaml.DataTemplate");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_40_MenuItem_HeaderTemplate);
@@ -418,7 +377,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.MenuItem.IsOpened": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.MenuItem");
                         xamlMember = new XamlMember(this, "IsOpened", "Boolean");
                         xamlMember.Getter = new Getter(get_41_MenuItem_IsOpened);
                         xamlMember.SetIsReadOnly();
@@ -427,7 +385,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.WrapPanel.HorizontalSpacing": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.WrapPanel");
                         xamlMember = new XamlMember(this, "HorizontalSpacing", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_42_WrapPanel_HorizontalSpacing);
@@ -437,7 +394,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.WrapPanel.VerticalSpacing": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.WrapPanel");
                         xamlMember = new XamlMember(this, "VerticalSpacing", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_43_WrapPanel_VerticalSpacing);
@@ -447,7 +403,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.WrapPanel.Orientation": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.WrapPanel");
                         xamlMember = new XamlMember(this, "Orientation", "Windows.UI.Xaml.Controls.Orientation");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_44_WrapPanel_Orientation);
@@ -457,7 +412,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.WrapPanel.Padding": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.WrapPanel");
                         xamlMember = new XamlMember(this, "Padding", "Windows.UI.Xaml.Thickness");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_45_WrapPanel_Padding);
@@ -467,7 +421,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.WrapPanel.StretchChild": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.WrapPanel");
                         xamlMember = new XamlMember(this, "StretchChild", "Microsoft.Toolkit.Uwp.UI.Controls.StretchChild");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_46_WrapPanel_StretchChild);
@@ -477,7 +430,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.MetadataControl.Separator": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.MetadataControl");
                         xamlMember = new XamlMember(this, "Separator", "String");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_47_MetadataControl_Separator);
@@ -487,7 +439,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.MetadataControl.AccessibleSeparator": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.MetadataControl");
                         xamlMember = new XamlMember(this, "AccessibleSeparator", "String");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_48_MetadataControl_AccessibleSeparator);
@@ -497,7 +448,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.MetadataControl.Items": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.MetadataControl");
                         xamlMember = new XamlMember(this, "Items", "System.Collections.Generic.IEnumerable`1<Microsoft.Toolkit.Uwp.UI.Controls.MetadataItem>");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_49_MetadataControl_Items);
@@ -507,7 +457,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.MetadataControl.TextBlockStyle": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.MetadataControl");
                         xamlMember = new XamlMember(this, "TextBlockStyle", "Windows.UI.Xaml.Style");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_50_MetadataControl_TextBlockStyle);
@@ -517,7 +466,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.RadialProgressBar.Outline": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.RadialProgressBar");
                         xamlMember = new XamlMember(this, "Outline", "Windows.UI.Xaml.Media.Brush");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_51_RadialProgressBar_Outline);
@@ -527,7 +475,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.RadialProgressBar.Thickness": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.RadialProgressBar");
                         xamlMember = new XamlMember(this, "Thickness", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_52_RadialProgressBar_Thickness);
@@ -537,7 +484,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.RotatorTile.RotationDelay": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.RotatorTile");
                         xamlMember = new XamlMember(this, "RotationDelay", "TimeSpan");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_53_RotatorTile_RotationDelay);
@@ -547,7 +493,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.RotatorTile.ExtraRandomDuration": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.RotatorTile");
                         xamlMember = new XamlMember(this, "ExtraRandomDuration", "TimeSpan");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_54_RotatorTile_ExtraRandomDuration);
@@ -557,7 +502,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.RotatorTile.ItemsSource": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.RotatorTile");
                         xamlMember = new XamlMember(this, "ItemsSource", "Object");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_55_RotatorTile_ItemsSource);
@@ -567,7 +511,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.RotatorTile.CurrentItem": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.RotatorTile");
                         xamlMember = new XamlMember(this, "CurrentItem", "Object");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_56_RotatorTile_CurrentItem);
@@ -577,7 +520,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.RotatorTile.ItemTemplate": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.RotatorTile");
                         xamlMember = new XamlMember(this, "ItemTemplate", "Windows.UI.Xaml.DataTemplate");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_57_RotatorTile_ItemTemplate);
@@ -587,7 +529,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.RotatorTile.Direction": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.RotatorTile");
                         xamlMember = new XamlMember(this, "Direction", "Microsoft.Toolkit.Uwp.UI.Controls.RotatorTile.RotateDirection");
                         xamlMember.Getter = new Getter(get_58_RotatorTile_Direction);
                         xamlMember.Setter = new Setter(set_58_RotatorTile_Direction);
@@ -596,7 +537,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.MenuItems": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "MenuItems", "System.Collections.Generic.IList`1<Object>");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_59_NavigationView_MenuItems);
@@ -606,7 +546,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.MenuItemTemplateSelector": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "MenuItemTemplateSelector", "Windows.UI.Xaml.Controls.DataTemplateSelector");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_60_NavigationView_MenuItemTemplateSelector);
@@ -616,7 +555,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.PaneDisplayMode": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "PaneDisplayMode", "Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_61_NavigationView_PaneDisplayMode);
@@ -626,7 +564,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.PaneToggleButtonStyle": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "PaneToggleButtonStyle", "Windows.UI.Xaml.Style");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_62_NavigationView_PaneToggleButtonStyle);
@@ -636,7 +573,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.IsBackButtonVisible": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "IsBackButtonVisible", "Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_63_NavigationView_IsBackButtonVisible);
@@ -646,7 +582,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.IsSettingsVisible": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "IsSettingsVisible", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_64_NavigationView_IsSettingsVisible);
@@ -656,7 +591,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.CompactPaneLength": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "CompactPaneLength", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_65_NavigationView_CompactPaneLength);
@@ -666,7 +600,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.SelectedItem": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "SelectedItem", "Object");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_66_NavigationView_SelectedItem);
@@ -676,7 +609,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.PaneFooter": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "PaneFooter", "Windows.UI.Xaml.UIElement");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_67_NavigationView_PaneFooter);
@@ -686,7 +618,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.OpenPaneLength": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "OpenPaneLength", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_68_NavigationView_OpenPaneLength);
@@ -696,7 +627,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.MenuItemsSource": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "MenuItemsSource", "Object");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_69_NavigationView_MenuItemsSource);
@@ -706,7 +636,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.MenuItemContainerStyleSelector": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "MenuItemContainerStyleSelector", "Windows.UI.Xaml.Controls.StyleSelector");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_70_NavigationView_MenuItemContainerStyleSelector);
@@ -716,7 +645,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.MenuItemContainerStyle": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "MenuItemContainerStyle", "Windows.UI.Xaml.Style");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_71_NavigationView_MenuItemContainerStyle);
@@ -726,7 +654,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.IsTitleBarAutoPaddingEnabled": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "IsTitleBarAutoPaddingEnabled", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_72_NavigationView_IsTitleBarAutoPaddingEnabled);
@@ -736,7 +663,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.IsPaneToggleButtonVisible": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "IsPaneToggleButtonVisible", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_73_NavigationView_IsPaneToggleButtonVisible);
@@ -746,7 +672,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.IsPaneOpen": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "IsPaneOpen", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_74_NavigationView_IsPaneOpen);
@@ -756,7 +681,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.HeaderTemplate": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "HeaderTemplate", "Windows.UI.Xaml.DataTemplate");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_75_NavigationView_HeaderTemplate);
@@ -766,7 +690,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.Header": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "Header", "Object");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_76_NavigationView_Header);
@@ -776,7 +699,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.FooterMenuItemsSource": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "FooterMenuItemsSource", "Object");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_77_NavigationView_FooterMenuItemsSource);
@@ -786,7 +708,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.ExpandedModeThresholdWidth": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "ExpandedModeThresholdWidth", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_78_NavigationView_ExpandedModeThresholdWidth);
@@ -796,7 +717,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.MenuItemTemplate": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "MenuItemTemplate", "Windows.UI.Xaml.DataTemplate");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_79_NavigationView_MenuItemTemplate);
@@ -806,7 +726,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.CompactModeThresholdWidth": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "CompactModeThresholdWidth", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_80_NavigationView_CompactModeThresholdWidth);
@@ -816,7 +735,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.AutoSuggestBox": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "AutoSuggestBox", "Windows.UI.Xaml.Controls.AutoSuggestBox");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_81_NavigationView_AutoSuggestBox);
@@ -826,7 +744,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.AlwaysShowHeader": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "AlwaysShowHeader", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_82_NavigationView_AlwaysShowHeader);
@@ -836,7 +753,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.DisplayMode": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "DisplayMode", "Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_83_NavigationView_DisplayMode);
@@ -846,7 +762,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.FooterMenuItems": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "FooterMenuItems", "System.Collections.Generic.IList`1<Object>");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_84_NavigationView_FooterMenuItems);
@@ -856,7 +771,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.SettingsItem": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "SettingsItem", "Object");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_85_NavigationView_SettingsItem);
@@ -866,7 +780,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.ShoulderNavigationEnabled": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "ShoulderNavigationEnabled", "Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_86_NavigationView_ShoulderNavigationEnabled);
@@ -876,7 +789,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.SelectionFollowsFocus": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "SelectionFollowsFocus", "Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_87_NavigationView_SelectionFollowsFocus);
@@ -886,7 +798,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.PaneTitle": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "PaneTitle", "String");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_88_NavigationView_PaneTitle);
@@ -896,7 +807,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.PaneHeader": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "PaneHeader", "Windows.UI.Xaml.UIElement");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_89_NavigationView_PaneHeader);
@@ -906,7 +816,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.PaneCustomContent": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "PaneCustomContent", "Windows.UI.Xaml.UIElement");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_90_NavigationView_PaneCustomContent);
@@ -916,7 +825,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.OverflowLabelMode": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "OverflowLabelMode", "Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_91_NavigationView_OverflowLabelMode);
@@ -926,7 +834,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.IsPaneVisible": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "IsPaneVisible", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_92_NavigationView_IsPaneVisible);
@@ -936,7 +843,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.IsBackEnabled": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "IsBackEnabled", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_93_NavigationView_IsBackEnabled);
@@ -946,7 +852,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.ContentOverlay": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "ContentOverlay", "Windows.UI.Xaml.UIElement");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_94_NavigationView_ContentOverlay);
@@ -956,7 +861,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationView.TemplateSettings": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView");
                         xamlMember = new XamlMember(this, "TemplateSettings", "Microsoft.UI.Xaml.Controls.NavigationViewTemplateSettings");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_95_NavigationView_TemplateSettings);
@@ -966,7 +870,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.ItemsRepeaterScrollHost.ScrollViewer": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ItemsRepeaterScrollHost");
                         xamlMember = new XamlMember(this, "ScrollViewer", "Windows.UI.Xaml.Controls.ScrollViewer");
                         xamlMember.Getter = new Getter(get_96_ItemsRepeaterScrollHost_ScrollViewer);
                         xamlMember.Setter = new Setter(set_96_ItemsRepeaterScrollHost_ScrollViewer);
@@ -975,7 +878,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.ItemsRepeaterScrollHost.VerticalAnchorRatio": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ItemsRepeaterScrollHost");
                         xamlMember = new XamlMember(this, "VerticalAnchorRatio", "Double");
                         xamlMember.Getter = new Getter(get_97_ItemsRepeaterScrollHost_VerticalAnchorRatio);
                         xamlMember.Setter = new Setter(set_97_ItemsRepeaterScrollHost_VerticalAnchorRatio);
@@ -984,7 +886,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.ItemsRepeaterScrollHost.HorizontalAnchorRatio": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ItemsRepeaterScrollHost");
                         xamlMember = new XamlMember(this, "HorizontalAnchorRatio", "Double");
                         xamlMember.Getter = new Getter(get_98_ItemsRepeaterScrollHost_HorizontalAnchorRatio);
                         xamlMember.Setter = new Setter(set_98_ItemsRepeaterScrollHost_HorizontalAnchorRatio);
@@ -993,7 +894,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.ItemsRepeaterScrollHost.CurrentAnchor": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ItemsRepeaterScrollHost");
                         xamlMember = new XamlMember(this, "CurrentAnchor", "Windows.UI.Xaml.UIElement");
                         xamlMember.Getter = new Getter(get_99_ItemsRepeaterScrollHost_CurrentAnchor);
                         xamlMember.SetIsReadOnly();
@@ -1002,7 +902,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemTemplate": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ItemsRepeater");
                         xamlMember = new XamlMember(this, "ItemTemplate", "Object");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_100_ItemsRepeater_ItemTemplate);
@@ -1012,7 +911,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.ItemsRepeater.Layout": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ItemsRepeater");
                         xamlMember = new XamlMember(this, "Layout", "Microsoft.UI.Xaml.Controls.Layout");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_101_ItemsRepeater_Layout);
@@ -1022,7 +920,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.ItemsRepeater.VerticalCacheLength": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ItemsRepeater");
                         xamlMember = new XamlMember(this, "VerticalCacheLength", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_102_ItemsRepeater_VerticalCacheLength);
@@ -1032,7 +929,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemsSource": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ItemsRepeater");
                         xamlMember = new XamlMember(this, "ItemsSource", "Object");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_103_ItemsRepeater_ItemsSource);
@@ -1042,7 +938,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.ItemsRepeater.HorizontalCacheLength": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ItemsRepeater");
                         xamlMember = new XamlMember(this, "HorizontalCacheLength", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_104_ItemsRepeater_HorizontalCacheLength);
@@ -1052,7 +947,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.ItemsRepeater.Background": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ItemsRepeater");
                         xamlMember = new XamlMember(this, "Background", "Windows.UI.Xaml.Media.Brush");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_105_ItemsRepeater_Background);
@@ -1062,7 +956,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemsSourceView": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.ItemsRepeater");
                         xamlMember = new XamlMember(this, "ItemsSourceView", "Microsoft.UI.Xaml.Controls.ItemsSourceView");
                         xamlMember.Getter = new Getter(get_106_ItemsRepeater_ItemsSourceView);
                         xamlMember.SetIsReadOnly();
@@ -1071,7 +964,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.StackLayout.Orientation": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.StackLayout");
                         xamlMember = new XamlMember(this, "Orientation", "Windows.UI.Xaml.Controls.Orientation");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_107_StackLayout_Orientation);
@@ -1081,7 +973,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.StackLayout.Spacing": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.StackLayout");
                         xamlMember = new XamlMember(this, "Spacing", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_108_StackLayout_Spacing);
@@ -1091,7 +982,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TabbedCommandBarItem.Header": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TabbedCommandBarItem");
                         xamlMember = new XamlMember(this, "Header", "Object");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_109_TabbedCommandBarItem_Header);
@@ -1101,7 +991,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TabbedCommandBarItem.IsContextual": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TabbedCommandBarItem");
                         xamlMember = new XamlMember(this, "IsContextual", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_110_TabbedCommandBarItem_IsContextual);
@@ -1111,7 +1000,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TabbedCommandBarItem.OverflowButtonAlignment": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TabbedCommandBarItem");
                         xamlMember = new XamlMember(this, "OverflowButtonAlignment", "Windows.UI.Xaml.HorizontalAlignment");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_111_TabbedCommandBarItem_OverflowButtonAlignment);
@@ -1121,7 +1009,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TabbedCommandBarItem.CommandAlignment": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TabbedCommandBarItem");
                         xamlMember = new XamlMember(this, "CommandAlignment", "Windows.UI.Xaml.HorizontalAlignment");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_112_TabbedCommandBarItem_CommandAlignment);
@@ -1131,7 +1018,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TabbedCommandBarItemTemplateSelector.Contextual": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TabbedCommandBarItemTemplateSelector");
                         xamlMember = new XamlMember(this, "Contextual", "Windows.UI.Xaml.DataTemplate");
                         xamlMember.Getter = new Getter(get_113_TabbedCommandBarItemTemplateSelector_Contextual);
                         xamlMember.Setter = new Setter(set_113_TabbedCommandBarItemTemplateSelector_Contextual);
@@ -1140,7 +1026,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TabbedCommandBarItemTemplateSelector.Normal": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TabbedCommandBarItemTemplateSelector");
                         xamlMember = new XamlMember(this, "Normal", "Windows.UI.Xaml.DataTemplate");
                         xamlMember.Getter = new Getter(get_114_TabbedCommandBarItemTemplateSelector_Normal);
                         xamlMember.Setter = new Setter(set_114_TabbedCommandBarItemTemplateSelector_Normal);
@@ -1149,7 +1034,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationViewItem.Icon": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationViewItem");
                         xamlMember = new XamlMember(this, "Icon", "Windows.UI.Xaml.Controls.IconElement");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_115_NavigationViewItem_Icon);
@@ -1159,7 +1043,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationViewItem.CompactPaneLength": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationViewItem");
                         xamlMember = new XamlMember(this, "CompactPaneLength", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_116_NavigationViewItem_CompactPaneLength);
@@ -1169,7 +1052,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationViewItem.SelectsOnInvoked": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationViewItem");
                         xamlMember = new XamlMember(this, "SelectsOnInvoked", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_117_NavigationViewItem_SelectsOnInvoked);
@@ -1179,7 +1061,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationViewItem.MenuItemsSource": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationViewItem");
                         xamlMember = new XamlMember(this, "MenuItemsSource", "Object");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_118_NavigationViewItem_MenuItemsSource);
@@ -1189,7 +1070,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationViewItem.IsExpanded": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationViewItem");
                         xamlMember = new XamlMember(this, "IsExpanded", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_119_NavigationViewItem_IsExpanded);
@@ -1199,7 +1079,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationViewItem.IsChildSelected": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationViewItem");
                         xamlMember = new XamlMember(this, "IsChildSelected", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_120_NavigationViewItem_IsChildSelected);
@@ -1209,7 +1088,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationViewItem.HasUnrealizedChildren": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationViewItem");
                         xamlMember = new XamlMember(this, "HasUnrealizedChildren", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_121_NavigationViewItem_HasUnrealizedChildren);
@@ -1219,7 +1097,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationViewItem.MenuItems": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationViewItem");
                         xamlMember = new XamlMember(this, "MenuItems", "System.Collections.Generic.IList`1<Object>");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_122_NavigationViewItem_MenuItems);
@@ -1229,7 +1106,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationViewItem.InfoBadge": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationViewItem");
                         xamlMember = new XamlMember(this, "InfoBadge", "Microsoft.UI.Xaml.Controls.InfoBadge");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_123_NavigationViewItem_InfoBadge);
@@ -1239,7 +1115,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.NavigationViewItemBase.IsSelected": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationViewItemBase");
                         xamlMember = new XamlMember(this, "IsSelected", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_124_NavigationViewItemBase_IsSelected);
@@ -1249,7 +1124,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar.ControlKeyDown": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar");
                         xamlMember = new XamlMember(this, "ControlKeyDown", "Boolean");
                         xamlMember.Getter = new Getter(get_125_TextToolbar_ControlKeyDown);
                         xamlMember.SetIsReadOnly();
@@ -1258,7 +1132,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar.MenuKeyDown": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar");
                         xamlMember = new XamlMember(this, "MenuKeyDown", "Boolean");
                         xamlMember.Getter = new Getter(get_126_TextToolbar_MenuKeyDown);
                         xamlMember.SetIsReadOnly();
@@ -1267,7 +1140,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar.ShiftKeyDown": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar");
                         xamlMember = new XamlMember(this, "ShiftKeyDown", "Boolean");
                         xamlMember.Getter = new Getter(get_127_TextToolbar_ShiftKeyDown);
                         xamlMember.SetIsReadOnly();
@@ -1276,7 +1148,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar.Editor": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar");
                         xamlMember = new XamlMember(this, "Editor", "Windows.UI.Xaml.Controls.RichEditBox");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_128_TextToolbar_Editor);
@@ -1286,7 +1157,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar.Formatter": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar");
                         xamlMember = new XamlMember(this, "Formatter", "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarFormats.Formatter");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_129_TextToolbar_Formatter);
@@ -1296,7 +1166,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar.DefaultButtons": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar");
                         xamlMember = new XamlMember(this, "DefaultButtons", "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ButtonMap");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_130_TextToolbar_DefaultButtons);
@@ -1306,7 +1175,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.IToolbarItem.Position": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.IToolbarItem");
                         xamlMember = new XamlMember(this, "Position", "Int32");
                         xamlMember.Getter = new Getter(get_131_IToolbarItem_Position);
                         xamlMember.Setter = new Setter(set_131_IToolbarItem_Position);
@@ -1315,7 +1183,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar.CustomButtons": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar");
                         xamlMember = new XamlMember(this, "CustomButtons", "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ButtonMap");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_132_TextToolbar_CustomButtons);
@@ -1325,7 +1192,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar.ButtonModifications": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar");
                         xamlMember = new XamlMember(this, "ButtonModifications", "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.DefaultButtonModificationList");
                         xamlMember.Getter = new Getter(get_133_TextToolbar_ButtonModifications);
                         xamlMember.Setter = new Setter(set_133_TextToolbar_ButtonModifications);
@@ -1334,7 +1200,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.DefaultButton.IsVisible": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.DefaultButton");
                         xamlMember = new XamlMember(this, "IsVisible", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_134_DefaultButton_IsVisible);
@@ -1344,7 +1209,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.DefaultButton.Type": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.DefaultButton");
                         xamlMember = new XamlMember(this, "Type", "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ButtonType");
                         xamlMember.Getter = new Getter(get_135_DefaultButton_Type);
                         xamlMember.Setter = new Setter(set_135_DefaultButton_Type);
@@ -1353,7 +1217,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar.LastKeyPress": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar");
                         xamlMember = new XamlMember(this, "LastKeyPress", "Windows.System.VirtualKey");
                         xamlMember.Getter = new Getter(get_136_TextToolbar_LastKeyPress);
                         xamlMember.SetIsReadOnly();
@@ -1362,7 +1225,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar.UseURIChecker": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar");
                         xamlMember = new XamlMember(this, "UseURIChecker", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_137_TextToolbar_UseURIChecker);
@@ -1372,7 +1234,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ToolbarButton.Activation": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ToolbarButton");
                         xamlMember = new XamlMember(this, "Activation", "System.Action`1<Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ToolbarButton>");
                         xamlMember.Getter = new Getter(get_138_ToolbarButton_Activation);
                         xamlMember.Setter = new Setter(set_138_ToolbarButton_Activation);
@@ -1381,7 +1242,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ToolbarButton.ShiftActivation": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ToolbarButton");
                         xamlMember = new XamlMember(this, "ShiftActivation", "System.Action`1<Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ToolbarButton>");
                         xamlMember.Getter = new Getter(get_139_ToolbarButton_ShiftActivation);
                         xamlMember.Setter = new Setter(set_139_ToolbarButton_ShiftActivation);
@@ -1390,7 +1250,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ToolbarButton.ToolTip": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ToolbarButton");
                         xamlMember = new XamlMember(this, "ToolTip", "String");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_140_ToolbarButton_ToolTip);
@@ -1400,7 +1259,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ToolbarButton.ShortcutKey": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ToolbarButton");
                         xamlMember = new XamlMember(this, "ShortcutKey", "System.Nullable`1<Windows.System.VirtualKey>");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_141_ToolbarButton_ShortcutKey);
@@ -1410,7 +1268,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ToolbarButton.ShortcutFancyName": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ToolbarButton");
                         xamlMember = new XamlMember(this, "ShortcutFancyName", "String");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_142_ToolbarButton_ShortcutFancyName);
@@ -1420,7 +1277,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ToolbarButton.Position": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ToolbarButton");
                         xamlMember = new XamlMember(this, "Position", "Int32");
                         xamlMember.Getter = new Getter(get_143_ToolbarButton_Position);
                         xamlMember.Setter = new Setter(set_143_ToolbarButton_Position);
@@ -1429,7 +1285,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ToolbarButton.IsToggled": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ToolbarButton");
                         xamlMember = new XamlMember(this, "IsToggled", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_144_ToolbarButton_IsToggled);
@@ -1439,7 +1294,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ToolbarSeparator.Position": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ToolbarSeparator");
                         xamlMember = new XamlMember(this, "Position", "Int32");
                         xamlMember.Getter = new Getter(get_145_ToolbarSeparator_Position);
                         xamlMember.Setter = new Setter(set_145_ToolbarSeparator_Position);
@@ -1448,7 +1302,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TileControl.ScrollViewerContainer": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TileControl");
                         xamlMember = new XamlMember(this, "ScrollViewerContainer", "Windows.UI.Xaml.FrameworkElement");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_146_TileControl_ScrollViewerContainer);
@@ -1458,7 +1311,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TileControl.ImageAlignment": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TileControl");
                         xamlMember = new XamlMember(this, "ImageAlignment", "Microsoft.Toolkit.Uwp.UI.Controls.ImageAlignment");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_147_TileControl_ImageAlignment);
@@ -1468,7 +1320,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TileControl.ImageSource": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TileControl");
                         xamlMember = new XamlMember(this, "ImageSource", "System.Uri");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_148_TileControl_ImageSource);
@@ -1478,7 +1329,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TileControl.ScrollOrientation": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TileControl");
                         xamlMember = new XamlMember(this, "ScrollOrientation", "Microsoft.Toolkit.Uwp.UI.Controls.ScrollOrientation");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_149_TileControl_ScrollOrientation);
@@ -1488,7 +1338,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TileControl.OffsetX": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TileControl");
                         xamlMember = new XamlMember(this, "OffsetX", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_150_TileControl_OffsetX);
@@ -1498,7 +1347,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TileControl.OffsetY": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TileControl");
                         xamlMember = new XamlMember(this, "OffsetY", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_151_TileControl_OffsetY);
@@ -1508,7 +1356,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TileControl.ParallaxSpeedRatio": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TileControl");
                         xamlMember = new XamlMember(this, "ParallaxSpeedRatio", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_152_TileControl_ParallaxSpeedRatio);
@@ -1518,7 +1365,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TileControl.IsAnimated": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TileControl");
                         xamlMember = new XamlMember(this, "IsAnimated", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_153_TileControl_IsAnimated);
@@ -1528,7 +1374,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TileControl.AnimationStepX": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TileControl");
                         xamlMember = new XamlMember(this, "AnimationStepX", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_154_TileControl_AnimationStepX);
@@ -1538,7 +1383,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TileControl.AnimationStepY": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TileControl");
                         xamlMember = new XamlMember(this, "AnimationStepY", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_155_TileControl_AnimationStepY);
@@ -1548,7 +1392,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.Toolkit.Uwp.UI.Controls.TileControl.AnimationDuration": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TileControl");
                         xamlMember = new XamlMember(this, "AnimationDuration", "Double");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_156_TileControl_AnimationDuration);
@@ -1558,7 +1401,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.IconSource.Foreground": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.IconSource");
                         xamlMember = new XamlMember(this, "Foreground", "Windows.UI.Xaml.Media.Brush");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_157_IconSource_Foreground);
@@ -1568,7 +1410,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.TreeViewNode.IsExpanded": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
                         xamlMember = new XamlMember(this, "IsExpanded", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_158_TreeViewNode_IsExpanded);
@@ -1578,7 +1419,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.TreeViewNode.HasUnrealizedChildren": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
                         xamlMember = new XamlMember(this, "HasUnrealizedChildren", "Boolean");
                         xamlMember.Getter = new Getter(get_159_TreeViewNode_HasUnrealizedChildren);
                         xamlMember.Setter = new Setter(set_159_TreeViewNode_HasUnrealizedChildren);
@@ -1587,7 +1427,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.TreeViewNode.Content": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
                         xamlMember = new XamlMember(this, "Content", "Object");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_160_TreeViewNode_Content);
@@ -1597,7 +1436,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.TreeViewNode.Children": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
                         xamlMember = new XamlMember(this, "Children", "System.Collections.Generic.IList`1<Microsoft.UI.Xaml.Controls.TreeViewNode>");
                         xamlMember.Getter = new Getter(get_161_TreeViewNode_Children);
                         xamlMember.SetIsReadOnly();
@@ -1606,7 +1444,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.TreeViewNode.Depth": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
                         xamlMember = new XamlMember(this, "Depth", "Int32");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_162_TreeViewNode_Depth);
@@ -1616,7 +1453,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.TreeViewNode.HasChildren": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
                         xamlMember = new XamlMember(this, "HasChildren", "Boolean");
                         xamlMember.SetIsDependencyProperty();
                         xamlMember.Getter = new Getter(get_163_TreeViewNode_HasChildren);
@@ -1626,7 +1462,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case "Microsoft.UI.Xaml.Controls.TreeViewNode.Parent": 
                     {
-                        var type___ = (XamlUserType)GetXamlTypeByName("Microsoft.UI.Xaml.Controls.TreeViewNode");
                         xamlMember = new XamlMember(this, "Parent", "Microsoft.UI.Xaml.Controls.TreeViewNode");
                         xamlMember.Getter = new Getter(get_164_TreeViewNode_Parent);
                         xamlMember.SetIsReadOnly();
