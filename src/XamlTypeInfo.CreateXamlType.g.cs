@@ -11,13 +11,13 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
         {
             global::Windows.UI.Xaml.Markup.IXamlType xamlType = null;
             string typeName = _typeNameTable[typeIndex]; 
-            global::System.Type userType = _typeTable[typeIndex];
+            global::System.Type type = _typeTable[typeIndex];
 
             switch (typeIndex)
             {
                 case 0: // Microsoft.Toolkit.Uwp.UI.Controls.CameraPreview
                     {
-                        var userType0 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.Control"));
+                        var userType0 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.Control"));
                         userType0.Activator = Activate_0_CameraPreview;
                         userType0.AddMemberName("CameraHelper");
                         userType0.AddMemberName("IsFrameSourceGroupButtonVisible");
@@ -28,13 +28,13 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 1:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 2:
                     {
-                        var userType2 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Object"));
+                        var userType2 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                         userType2.SetIsReturnTypeStub();
                         xamlType = userType2;
                     }
@@ -42,19 +42,19 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 3:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 4:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 5: // Microsoft.Toolkit.Uwp.UI.Controls.DropShadowPanel
                     {
-                        var userType5 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.ContentControl"));
+                        var userType5 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.ContentControl"));
                         userType5.Activator = Activate_5_DropShadowPanel;
                         userType5.AddMemberName("DropShadow");
                         userType5.AddMemberName("Mask");
@@ -72,13 +72,13 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 6:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 7:
                     {
-                        var userType7 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Composition.CompositionShadow"));
+                        var userType7 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Composition.CompositionShadow"));
                         userType7.SetIsReturnTypeStub();
                         xamlType = userType7;
                     }
@@ -86,21 +86,21 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 8:
                     {
-                        var userType8 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Composition.CompositionObject"));
+                        var userType8 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Composition.CompositionObject"));
                         xamlType = userType8;
                     }
                     break;
 
                 case 9:
                     {
-                        var userType9 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Object"));
+                        var userType9 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                         xamlType = userType9;
                     }
                     break;
 
                 case 10:
                     {
-                        var userType10 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Composition.CompositionObject"));
+                        var userType10 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Composition.CompositionObject"));
                         userType10.SetIsReturnTypeStub();
                         xamlType = userType10;
                     }
@@ -108,13 +108,13 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 11:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 12:
                     {
-                        var userType12 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.ValueType"));
+                        var userType12 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
                         userType12.SetIsReturnTypeStub();
                         xamlType = userType12;
                     }
@@ -122,14 +122,14 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 13:
                     {
-                        var userType13 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Object"));
+                        var userType13 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                         xamlType = userType13;
                     }
                     break;
 
                 case 14: // Microsoft.Toolkit.Uwp.UI.Controls.ImageEx
                     {
-                        var userType14 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase"));
+                        var userType14 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase"));
                         userType14.Activator = Activate_14_ImageEx;
                         userType14.AddMemberName("NineGrid");
                         userType14.SetIsLocalType();
@@ -139,7 +139,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 15: // Microsoft.Toolkit.Uwp.UI.Controls.ImageExBase
                     {
-                        var userType15 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.Control"));
+                        var userType15 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.Control"));
                         userType15.AddMemberName("LazyLoadingThreshold");
                         userType15.AddMemberName("WaitUntilLoaded");
                         userType15.AddMemberName("IsInitialized");
@@ -159,37 +159,37 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 16:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 17:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 18:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 19:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 20:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 21: // Microsoft.Toolkit.Uwp.UI.Controls.InAppNotification
                     {
-                        var userType21 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.ContentControl"));
+                        var userType21 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.ContentControl"));
                         userType21.Activator = Activate_21_InAppNotification;
                         userType21.AddMemberName("AnimationDuration");
                         userType21.AddMemberName("VerticalOffset");
@@ -204,7 +204,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 22:
                     {
-                        var userType22 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.ValueType"));
+                        var userType22 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
                         userType22.SetIsReturnTypeStub();
                         xamlType = userType22;
                     }
@@ -212,7 +212,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 23: // Microsoft.Toolkit.Uwp.UI.Controls.StackMode
                     {
-                        var userType23 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Enum"));
+                        var userType23 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                         userType23.AddEnumValue("Replace", global::Microsoft.Toolkit.Uwp.UI.Controls.StackMode.Replace);
                         userType23.AddEnumValue("StackInFront", global::Microsoft.Toolkit.Uwp.UI.Controls.StackMode.StackInFront);
                         userType23.AddEnumValue("QueueBehind", global::Microsoft.Toolkit.Uwp.UI.Controls.StackMode.QueueBehind);
@@ -223,20 +223,20 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 24:
                     {
-                        var userType24 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.ValueType"));
+                        var userType24 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
                         xamlType = userType24;
                     }
                     break;
 
                 case 25:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 26: // Microsoft.Toolkit.Uwp.UI.Controls.Loading
                     {
-                        var userType26 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.ContentControl"));
+                        var userType26 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.ContentControl"));
                         userType26.Activator = Activate_26_Loading;
                         userType26.AddMemberName("IsLoading");
                         userType26.SetIsLocalType();
@@ -246,7 +246,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 27: // Microsoft.Toolkit.Uwp.UI.Controls.Menu
                     {
-                        var userType27 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.ItemsControl"));
+                        var userType27 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.ItemsControl"));
                         userType27.Activator = Activate_27_Menu;
                         userType27.AddMemberName("MenuFlyoutStyle");
                         userType27.AddMemberName("Orientation");
@@ -263,31 +263,31 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 28:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 29:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 30:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 31:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 32: // Microsoft.Toolkit.Uwp.UI.Controls.MenuItem
                     {
-                        var userType32 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.ItemsControl"));
+                        var userType32 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.ItemsControl"));
                         userType32.Activator = Activate_32_MenuItem;
                         userType32.AddMemberName("Header");
                         userType32.AddMemberName("HeaderTemplate");
@@ -299,25 +299,25 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 33:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 34:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 35:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 36: // Microsoft.Toolkit.Uwp.UI.Controls.WrapPanel
                     {
-                        var userType36 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.Panel"));
+                        var userType36 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.Panel"));
                         userType36.Activator = Activate_36_WrapPanel;
                         userType36.AddMemberName("HorizontalSpacing");
                         userType36.AddMemberName("VerticalSpacing");
@@ -330,13 +330,13 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 37:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 38: // Microsoft.Toolkit.Uwp.UI.Controls.StretchChild
                     {
-                        var userType38 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Enum"));
+                        var userType38 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                         userType38.AddEnumValue("None", global::Microsoft.Toolkit.Uwp.UI.Controls.StretchChild.None);
                         userType38.AddEnumValue("Last", global::Microsoft.Toolkit.Uwp.UI.Controls.StretchChild.Last);
                         xamlType = userType38;
@@ -345,7 +345,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 39: // Microsoft.Toolkit.Uwp.UI.Controls.MetadataControl
                     {
-                        var userType39 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.Control"));
+                        var userType39 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.Control"));
                         userType39.Activator = Activate_39_MetadataControl;
                         userType39.AddMemberName("Separator");
                         userType39.AddMemberName("AccessibleSeparator");
@@ -358,7 +358,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 40:
                     {
-                        var userType40 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, null);
+                        var userType40 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, null);
                         userType40.SetIsReturnTypeStub();
                         xamlType = userType40;
                     }
@@ -366,7 +366,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 41: // Microsoft.Toolkit.Uwp.UI.Controls.RadialProgressBar
                     {
-                        var userType41 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.ProgressBar"));
+                        var userType41 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.ProgressBar"));
                         userType41.Activator = Activate_41_RadialProgressBar;
                         userType41.AddMemberName("Outline");
                         userType41.AddMemberName("Thickness");
@@ -377,19 +377,19 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 42:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 43:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 44: // Microsoft.Toolkit.Uwp.UI.Controls.RotatorTile
                     {
-                        var userType44 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.Control"));
+                        var userType44 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.Control"));
                         userType44.Activator = Activate_44_RotatorTile;
                         userType44.AddMemberName("RotationDelay");
                         userType44.AddMemberName("ExtraRandomDuration");
@@ -404,7 +404,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 45: // Microsoft.Toolkit.Uwp.UI.Controls.RotatorTile.RotateDirection
                     {
-                        var userType45 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Enum"));
+                        var userType45 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                         userType45.AddEnumValue("Up", global::Microsoft.Toolkit.Uwp.UI.Controls.RotatorTile.RotateDirection.Up);
                         userType45.AddEnumValue("Left", global::Microsoft.Toolkit.Uwp.UI.Controls.RotatorTile.RotateDirection.Left);
                         userType45.AddEnumValue("Down", global::Microsoft.Toolkit.Uwp.UI.Controls.RotatorTile.RotateDirection.Down);
@@ -416,7 +416,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 46: // Microsoft.Toolkit.Uwp.UI.Controls.TabbedCommandBar
                     {
-                        var userType46 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView"));
+                        var userType46 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationView"));
                         userType46.Activator = Activate_46_TabbedCommandBar;
                         userType46.SetContentPropertyName("Microsoft.UI.Xaml.Controls.NavigationView.MenuItems");
                         userType46.SetIsLocalType();
@@ -426,7 +426,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 47: // Microsoft.UI.Xaml.Controls.NavigationView
                     {
-                        var userType47 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.ContentControl"));
+                        var userType47 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.ContentControl"));
                         userType47.Activator = Activate_47_NavigationView;
                         userType47.AddMemberName("MenuItems");
                         userType47.AddMemberName("MenuItemTemplateSelector");
@@ -471,7 +471,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 48:
                     {
-                        var userType48 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, null);
+                        var userType48 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, null);
                         userType48.CollectionAdd = VectorAdd_48_IList;
                         userType48.SetIsReturnTypeStub();
                         xamlType = userType48;
@@ -480,13 +480,13 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 49:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 50: // Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode
                     {
-                        var userType50 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Enum"));
+                        var userType50 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                         userType50.AddEnumValue("Auto", global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode.Auto);
                         userType50.AddEnumValue("Left", global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode.Left);
                         userType50.AddEnumValue("Top", global::Microsoft.UI.Xaml.Controls.NavigationViewPaneDisplayMode.Top);
@@ -498,7 +498,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 51: // Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible
                     {
-                        var userType51 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Enum"));
+                        var userType51 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                         userType51.AddEnumValue("Collapsed", global::Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible.Collapsed);
                         userType51.AddEnumValue("Visible", global::Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible.Visible);
                         userType51.AddEnumValue("Auto", global::Microsoft.UI.Xaml.Controls.NavigationViewBackButtonVisible.Auto);
@@ -508,25 +508,25 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 52:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 53:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 54:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 55: // Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode
                     {
-                        var userType55 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Enum"));
+                        var userType55 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                         userType55.AddEnumValue("Minimal", global::Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode.Minimal);
                         userType55.AddEnumValue("Compact", global::Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode.Compact);
                         userType55.AddEnumValue("Expanded", global::Microsoft.UI.Xaml.Controls.NavigationViewDisplayMode.Expanded);
@@ -536,7 +536,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 56: // Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled
                     {
-                        var userType56 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Enum"));
+                        var userType56 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                         userType56.AddEnumValue("WhenSelectionFollowsFocus", global::Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled.WhenSelectionFollowsFocus);
                         userType56.AddEnumValue("Always", global::Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled.Always);
                         userType56.AddEnumValue("Never", global::Microsoft.UI.Xaml.Controls.NavigationViewShoulderNavigationEnabled.Never);
@@ -546,7 +546,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 57: // Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus
                     {
-                        var userType57 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Enum"));
+                        var userType57 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                         userType57.AddEnumValue("Disabled", global::Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus.Disabled);
                         userType57.AddEnumValue("Enabled", global::Microsoft.UI.Xaml.Controls.NavigationViewSelectionFollowsFocus.Enabled);
                         xamlType = userType57;
@@ -555,7 +555,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 58: // Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode
                     {
-                        var userType58 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Enum"));
+                        var userType58 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                         userType58.AddEnumValue("MoreLabel", global::Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode.MoreLabel);
                         userType58.AddEnumValue("NoLabel", global::Microsoft.UI.Xaml.Controls.NavigationViewOverflowLabelMode.NoLabel);
                         xamlType = userType58;
@@ -564,7 +564,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 59:
                     {
-                        var userType59 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                        var userType59 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                         userType59.SetIsReturnTypeStub();
                         xamlType = userType59;
                     }
@@ -572,7 +572,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 60: // Microsoft.UI.Xaml.Controls.ItemsRepeaterScrollHost
                     {
-                        var userType60 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.FrameworkElement"));
+                        var userType60 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.FrameworkElement"));
                         userType60.Activator = Activate_60_ItemsRepeaterScrollHost;
                         userType60.SetContentPropertyName("Microsoft.UI.Xaml.Controls.ItemsRepeaterScrollHost.ScrollViewer");
                         userType60.AddMemberName("ScrollViewer");
@@ -585,13 +585,13 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 61:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 62: // Microsoft.UI.Xaml.Controls.ItemsRepeater
                     {
-                        var userType62 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.FrameworkElement"));
+                        var userType62 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.FrameworkElement"));
                         userType62.Activator = Activate_62_ItemsRepeater;
                         userType62.SetContentPropertyName("Microsoft.UI.Xaml.Controls.ItemsRepeater.ItemTemplate");
                         userType62.AddMemberName("ItemTemplate");
@@ -607,14 +607,14 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 63:
                     {
-                        var userType63 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                        var userType63 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                         xamlType = userType63;
                     }
                     break;
 
                 case 64:
                     {
-                        var userType64 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Object"));
+                        var userType64 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                         userType64.SetIsReturnTypeStub();
                         xamlType = userType64;
                     }
@@ -622,7 +622,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 65: // Microsoft.UI.Xaml.Controls.StackLayout
                     {
-                        var userType65 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.VirtualizingLayout"));
+                        var userType65 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.VirtualizingLayout"));
                         userType65.Activator = Activate_65_StackLayout;
                         userType65.AddMemberName("Orientation");
                         userType65.AddMemberName("Spacing");
@@ -632,7 +632,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 66: // Microsoft.UI.Xaml.Controls.VirtualizingLayout
                     {
-                        var userType66 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Layout"));
+                        var userType66 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.Layout"));
                         userType66.Activator = Activate_66_VirtualizingLayout;
                         xamlType = userType66;
                     }
@@ -640,7 +640,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 67: // Microsoft.Toolkit.Uwp.UI.Controls.TabbedCommandBarItem
                     {
-                        var userType67 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.CommandBar"));
+                        var userType67 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.CommandBar"));
                         userType67.Activator = Activate_67_TabbedCommandBarItem;
                         userType67.AddMemberName("Header");
                         userType67.AddMemberName("IsContextual");
@@ -653,19 +653,19 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 68:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 69:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 70: // Microsoft.Toolkit.Uwp.UI.Controls.TabbedCommandBarItemTemplateSelector
                     {
-                        var userType70 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.DataTemplateSelector"));
+                        var userType70 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.DataTemplateSelector"));
                         userType70.Activator = Activate_70_TabbedCommandBarItemTemplateSelector;
                         userType70.AddMemberName("Contextual");
                         userType70.AddMemberName("Normal");
@@ -676,7 +676,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 71: // Microsoft.UI.Xaml.Controls.NavigationViewItem
                     {
-                        var userType71 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationViewItemBase"));
+                        var userType71 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.UI.Xaml.Controls.NavigationViewItemBase"));
                         userType71.Activator = Activate_71_NavigationViewItem;
                         userType71.AddMemberName("Icon");
                         userType71.AddMemberName("CompactPaneLength");
@@ -693,7 +693,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 72:
                     {
-                        var userType72 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.ContentControl"));
+                        var userType72 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.ContentControl"));
                         userType72.AddMemberName("IsSelected");
                         xamlType = userType72;
                     }
@@ -701,13 +701,13 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 73:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 74:
                     {
-                        var userType74 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.Control"));
+                        var userType74 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.Control"));
                         userType74.SetIsReturnTypeStub();
                         xamlType = userType74;
                     }
@@ -715,7 +715,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 75: // Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarSymbols.List
                     {
-                        var userType75 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarSymbols.Symbol"));
+                        var userType75 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarSymbols.Symbol"));
                         userType75.Activator = Activate_75_List;
                         userType75.SetIsLocalType();
                         xamlType = userType75;
@@ -724,7 +724,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 76:
                     {
-                        var userType76 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.Control"));
+                        var userType76 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.Control"));
                         userType76.SetIsLocalType();
                         xamlType = userType76;
                     }
@@ -732,7 +732,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 77: // Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarSymbols.NumberedList
                     {
-                        var userType77 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarSymbols.Symbol"));
+                        var userType77 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarSymbols.Symbol"));
                         userType77.Activator = Activate_77_NumberedList;
                         userType77.SetIsLocalType();
                         xamlType = userType77;
@@ -741,7 +741,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 78: // Microsoft.Toolkit.Uwp.UI.Controls.TextToolbar
                     {
-                        var userType78 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.Control"));
+                        var userType78 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.Control"));
                         userType78.Activator = Activate_78_TextToolbar;
                         userType78.AddMemberName("ControlKeyDown");
                         userType78.AddMemberName("MenuKeyDown");
@@ -760,13 +760,13 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 79:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 80:
                     {
-                        var userType80 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Object"));
+                        var userType80 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                         userType80.SetIsReturnTypeStub();
                         userType80.SetIsLocalType();
                         xamlType = userType80;
@@ -775,7 +775,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 81:
                     {
-                        var userType81 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.IToolbarItem>"));
+                        var userType81 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.IToolbarItem>"));
                         userType81.CollectionAdd = VectorAdd_81_ButtonMap;
                         userType81.SetIsReturnTypeStub();
                         userType81.SetIsLocalType();
@@ -785,7 +785,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 82: // System.Collections.ObjectModel.ObservableCollection<Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.IToolbarItem>
                     {
-                        var userType82 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.IToolbarItem>"));
+                        var userType82 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.IToolbarItem>"));
                         userType82.Activator = Activate_82_ObservableCollection;
                         userType82.CollectionAdd = VectorAdd_82_ObservableCollection;
                         xamlType = userType82;
@@ -794,7 +794,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 83: // System.Collections.ObjectModel.Collection<Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.IToolbarItem>
                     {
-                        var userType83 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Object"));
+                        var userType83 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                         userType83.Activator = Activate_83_Collection;
                         userType83.CollectionAdd = VectorAdd_83_Collection;
                         xamlType = userType83;
@@ -803,7 +803,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 84:
                     {
-                        var userType84 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, null);
+                        var userType84 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, null);
                         userType84.AddMemberName("Position");
                         userType84.SetIsLocalType();
                         xamlType = userType84;
@@ -812,7 +812,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 85:
                     {
-                        var userType85 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.DefaultButton>"));
+                        var userType85 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.ObservableCollection`1<Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.DefaultButton>"));
                         userType85.CollectionAdd = VectorAdd_85_DefaultButtonModificationList;
                         userType85.SetIsReturnTypeStub();
                         userType85.SetIsLocalType();
@@ -822,7 +822,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 86: // System.Collections.ObjectModel.ObservableCollection<Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.DefaultButton>
                     {
-                        var userType86 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.DefaultButton>"));
+                        var userType86 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Collections.ObjectModel.Collection`1<Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.DefaultButton>"));
                         userType86.Activator = Activate_86_ObservableCollection;
                         userType86.CollectionAdd = VectorAdd_86_ObservableCollection;
                         xamlType = userType86;
@@ -831,7 +831,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 87: // System.Collections.ObjectModel.Collection<Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.DefaultButton>
                     {
-                        var userType87 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Object"));
+                        var userType87 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                         userType87.Activator = Activate_87_Collection;
                         userType87.CollectionAdd = VectorAdd_87_Collection;
                         xamlType = userType87;
@@ -840,7 +840,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 88: // Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.DefaultButton
                     {
-                        var userType88 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                        var userType88 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                         userType88.Activator = Activate_88_DefaultButton;
                         userType88.AddMemberName("IsVisible");
                         userType88.AddMemberName("Type");
@@ -851,7 +851,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 89: // Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ButtonType
                     {
-                        var userType89 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Enum"));
+                        var userType89 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                         userType89.AddEnumValue("Bold", global::Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ButtonType.Bold);
                         userType89.AddEnumValue("Italics", global::Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ButtonType.Italics);
                         userType89.AddEnumValue("Strikethrough", global::Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ButtonType.Strikethrough);
@@ -868,7 +868,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 90: // Windows.System.VirtualKey
                     {
-                        var userType90 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Enum"));
+                        var userType90 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                         userType90.AddEnumValue("None", global::Windows.System.VirtualKey.None);
                         userType90.AddEnumValue("LeftButton", global::Windows.System.VirtualKey.LeftButton);
                         userType90.AddEnumValue("RightButton", global::Windows.System.VirtualKey.RightButton);
@@ -1047,7 +1047,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 91: // Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ToolbarButton
                     {
-                        var userType91 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.AppBarButton"));
+                        var userType91 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.AppBarButton"));
                         userType91.Activator = Activate_91_ToolbarButton;
                         userType91.AddMemberName("Activation");
                         userType91.AddMemberName("ShiftActivation");
@@ -1063,13 +1063,13 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 92:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 93:
                     {
-                        var userType93 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.MulticastDelegate"));
+                        var userType93 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.MulticastDelegate"));
                         userType93.SetIsReturnTypeStub();
                         xamlType = userType93;
                     }
@@ -1077,21 +1077,21 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 94:
                     {
-                        var userType94 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Delegate"));
+                        var userType94 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Delegate"));
                         xamlType = userType94;
                     }
                     break;
 
                 case 95:
                     {
-                        var userType95 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Object"));
+                        var userType95 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                         xamlType = userType95;
                     }
                     break;
 
                 case 96: // System.Nullable<Windows.System.VirtualKey>
                     {
-                        var userType96 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.ValueType"));
+                        var userType96 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.ValueType"));
                         userType96.SetBoxedType(GetXamlTypeByName("Windows.System.VirtualKey"));
                         userType96.BoxInstance = userType96.BoxType<global::Windows.System.VirtualKey>;
                         userType96.SetIsReturnTypeStub();
@@ -1101,7 +1101,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 97: // Microsoft.Toolkit.Uwp.UI.Controls.TextToolbarButtons.ToolbarSeparator
                     {
-                        var userType97 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.AppBarSeparator"));
+                        var userType97 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.AppBarSeparator"));
                         userType97.Activator = Activate_97_ToolbarSeparator;
                         userType97.AddMemberName("Position");
                         userType97.SetIsLocalType();
@@ -1111,13 +1111,13 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 98:
                     {
-                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, userType);
+                        xamlType = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlSystemBaseType(typeName, type);
                     }
                     break;
 
                 case 99: // Microsoft.Toolkit.Uwp.UI.Controls.TileControl
                     {
-                        var userType99 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.Controls.ContentControl"));
+                        var userType99 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.Controls.ContentControl"));
                         userType99.Activator = Activate_99_TileControl;
                         userType99.AddMemberName("ScrollViewerContainer");
                         userType99.AddMemberName("ImageAlignment");
@@ -1137,7 +1137,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 100: // Microsoft.Toolkit.Uwp.UI.Controls.ImageAlignment
                     {
-                        var userType100 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Enum"));
+                        var userType100 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                         userType100.AddEnumValue("None", global::Microsoft.Toolkit.Uwp.UI.Controls.ImageAlignment.None);
                         userType100.AddEnumValue("Left", global::Microsoft.Toolkit.Uwp.UI.Controls.ImageAlignment.Left);
                         userType100.AddEnumValue("Right", global::Microsoft.Toolkit.Uwp.UI.Controls.ImageAlignment.Right);
@@ -1150,7 +1150,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 101:
                     {
-                        var userType101 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Object"));
+                        var userType101 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Object"));
                         userType101.SetIsReturnTypeStub();
                         xamlType = userType101;
                     }
@@ -1158,7 +1158,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 102: // Microsoft.Toolkit.Uwp.UI.Controls.ScrollOrientation
                     {
-                        var userType102 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("System.Enum"));
+                        var userType102 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("System.Enum"));
                         userType102.AddEnumValue("Horizontal", global::Microsoft.Toolkit.Uwp.UI.Controls.ScrollOrientation.Horizontal);
                         userType102.AddEnumValue("Vertical", global::Microsoft.Toolkit.Uwp.UI.Controls.ScrollOrientation.Vertical);
                         userType102.AddEnumValue("Both", global::Microsoft.Toolkit.Uwp.UI.Controls.ScrollOrientation.Both);
@@ -1169,7 +1169,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 103:
                     {
-                        var userType103 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                        var userType103 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                         userType103.AddMemberName("Foreground");
                         userType103.SetIsBindable();
                         xamlType = userType103;
@@ -1178,7 +1178,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 104: // Microsoft.UI.Xaml.Controls.TreeViewNode
                     {
-                        var userType104 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
+                        var userType104 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, GetXamlTypeByName("Windows.UI.Xaml.DependencyObject"));
                         userType104.Activator = Activate_104_TreeViewNode;
                         userType104.AddMemberName("IsExpanded");
                         userType104.AddMemberName("HasUnrealizedChildren");
@@ -1194,7 +1194,7 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
 
                 case 105:
                     {
-                        var userType105 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, userType, null);
+                        var userType105 = new global::Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Core_XamlTypeInfo.XamlUserType(this, typeName, type, null);
                         userType105.CollectionAdd = VectorAdd_105_IList;
                         userType105.SetIsReturnTypeStub();
                         xamlType = userType105;
