@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Microsoft.Toolkit.Uwp.UI.Controls.Core.Tests
 {
-    public class JobTests
+    public class TypeAndMemberTests
     {
         private const string Controls = "Microsoft.Toolkit.Uwp.UI.Controls.";
 
