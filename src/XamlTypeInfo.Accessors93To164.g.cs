@@ -253,9 +253,6 @@ namespace Microsoft.Toolkit.Uwp.UI.Controls.Microsoft_Toolkit_Uwp_UI_Controls_Co
         }
         private global::System.Object get_122_NavigationViewItem_MenuItems(global::System.Object instance)
         {
-            // The explicit cast to IList<object> is checked at run time. If the MenuItems
-            // collection does not implement that interface, the getter throws InvalidCastException
-            // instead of returning null, so callers always get either the list or an exception.
             // This property has no setter here; items are added through the returned list.
             return (global::System.Collections.Generic.IList<global::System.Object>)((global::Microsoft.UI.Xaml.Controls.NavigationViewItem)instance).MenuItems;
         }
